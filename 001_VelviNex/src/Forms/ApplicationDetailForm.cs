@@ -5,6 +5,7 @@ using VelviNex;
 using VelviNex.Base;
 using System.Xml;
 using VelviNex.Functions;
+using String = System.String;
 
 namespace VelviNex.Forms
 {

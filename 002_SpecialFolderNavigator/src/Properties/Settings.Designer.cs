@@ -1,8 +1,6 @@
 namespace SpecialFolderNavigator.Properties {
     
     
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
         public Settings() {
         }
@@ -10,13 +8,5 @@ namespace SpecialFolderNavigator.Properties {
         }
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
         }
-
-        public static Settings Default {
-            get {
-                return defaultInstance;
-            }
-        }
-        
-        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
     }
 }
