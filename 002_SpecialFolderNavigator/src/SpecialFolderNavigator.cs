@@ -380,7 +380,8 @@ namespace SpecialFolderNavigator
             Boolean showWindow = true;
 
             // 起動時オプションが指定されているかを調べる
-            foreach (String command in Environment.GetCommandLineArgs())
+            // The first item is the program path, not a switch, so the loop starts after it.
+            foreach (String command in System.Linq.Enumerable.Skip(Environment.GetCommandLineArgs(), 1))
             {
                 // コマンドの最小化状態での開始
                 if (command == STARTUP_OPTION)
@@ -437,8 +438,8 @@ namespace SpecialFolderNavigator
                 if (command.Substring(0, 1) == "/")
                 {
                     // Unknown switches are only warned about; startup continues and the window is
-                    // shown unless another switch hides it. Arguments without a leading "/", such
-                    // as the program path, are passed over silently.
+                    // shown unless another switch hides it. Arguments without a leading "/" are
+                    // passed over silently; the program path is skipped before this loop.
                     MessageBox.Show(Resources.ERROR_INVALID_ARGUMENTS + "(" + command + ")", Resources.TITLE_ERROR_INVALID_ARGUMENTS, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
