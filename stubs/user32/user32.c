@@ -80,7 +80,7 @@ static Window top_level(Window w)
 	return frame;
 }
 
-/* The client window inside a child of the root, found as a window manager marks it (WM_STATE). */
+/* The client window inside a child of the root, as a window manager marks it (WM_STATE). */
 static Window client_of(Window w)
 {
 	Window root, parent, *children, found = None;
@@ -227,9 +227,16 @@ void *FindWindow(const char *lpClassName, const char *lpWindowName)
 		return NULL;
 	for (i = 0; i < count && found == None; ++i) {
 		Window w = client_of(children[i]);
-		char *title = window_title(w != None ? w : (w = children[i]));
+		XWindowAttributes attributes;
+		char *title;
 
-		if (title == NULL)
+		/* Without a window manager's mark, only a shown window is a top-level window. */
+		if (w == None) {
+			if (!XGetWindowAttributes(display, children[i], &attributes) || attributes.map_state != IsViewable)
+				continue;
+			w = children[i];
+		}
+		if ((title = window_title(w)) == NULL)
 			continue;
 		if (*title != '\0'
 				&& (lpClassName == NULL || (class_of(w, class_name, sizeof(class_name)) > 0
