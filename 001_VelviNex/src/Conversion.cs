@@ -121,9 +121,7 @@ namespace VelviNex
                 if (result_size < ByteUnitStandardSize)
                     break;
 
-                // This divides by the fixed number 1024 rather than ByteUnitStandardSize, although
-                // the threshold test uses the field.
-                result_size /= 1024;
+                result_size /= ByteUnitStandardSize;
                 // For example, 1536 B gives 1.5 and KB; 1048576 B gives 1 and MB after two passes.
                 result_unit = (ByteUnit)(i + 1);
             }
