@@ -1075,8 +1075,9 @@ namespace SpecialFolderNavigator
         /// <param name="e">非使用</param>
         private void ToolStripMenuExit_Click(object sender, EventArgs e)
         {
-            // FormClosing still runs. If the form is showing, that handler cancels the close and
-            // only minimizes, so this exit takes effect only when the window is already minimized.
+            // Puts the window into the minimized state first, as FileCloseMenuItem_Click does, so
+            // that FormClosing, raised by Application.Exit, does not cancel the exit.
+            SetFormState(false);
             Application.Exit();
         }
 
