@@ -2,8 +2,9 @@
  * user32.c: stand-in for Windows' user32.dll, for running VelviNex under Mono on X11.
  * It is not Windows: it exports only the calls that VelviNex.WinAPI declares, and answers them
  * from the X11 windows of $DISPLAY. A call on a window acts on its top-level ancestor: the child
- * of the root window, or under a window manager the window inside its frame that it manages. Built to a file named user32.dll, which Mono loads before its own when its
- * folder is on LD_LIBRARY_PATH (see the README).
+ * of the root window, or under a window manager the window inside its frame that it manages.
+ * Built to a file named user32.dll, which Mono loads before its own when its folder is on
+ * LD_LIBRARY_PATH (see the README).
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -11,8 +12,6 @@
 #include <X11/Xlib.h>
 #include <X11/Xatom.h>
 #include <X11/Xutil.h>
-
-#define ICONIC_STATE 3
 
 static Display *display;
 static XErrorHandler previous_handler;
@@ -34,7 +33,7 @@ static Display *open_display(void)
 
 static int has_wm_state(Window w)
 {
-	Atom type;
+	Atom type = None;
 	int format;
 	unsigned long count, after;
 	unsigned char *data = NULL;
@@ -263,7 +262,7 @@ int IsIconic(void *hWnd)
 	wm_state = XInternAtom(display, "WM_STATE", False);
 	if (XGetWindowProperty(display, w, wm_state, 0, 2, False, wm_state, &type, &format, &count, &after,
 			&data) == Success && data != NULL && count > 0)
-		iconic = (((long *)data)[0] == ICONIC_STATE);
+		iconic = (((long *)data)[0] == IconicState);
 	if (data != NULL)
 		XFree(data);
 	return iconic;
