@@ -251,10 +251,12 @@ namespace SpecialFolderNavigator.Tests
             Assert.False(VelviNex.Base.Mutex.WakeupWindow(Resources.APPLICATION_CLASS_NAME));
         }
 
+        /// <summary>The built program beside the tests (not the shadow copy the test host loads).</summary>
+        static readonly string Exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SpecialFolderNavigator.exe");
+
         static Process StartProgram(string switches)
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SpecialFolderNavigator.exe");
-            return Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + switches) { UseShellExecute = false });
+            return Process.Start(new ProcessStartInfo("mono", "\"" + Exe + "\" " + switches) { UseShellExecute = false });
         }
 
         [Fact]
@@ -264,7 +266,7 @@ namespace SpecialFolderNavigator.Tests
             {
                 using (Process program = StartProgram("/i"))
                     Assert.True(program.WaitForExit(30000));
-                Assert.Equal("\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SpecialFolderNavigator.exe") + "\" /m", RunValue());
+                Assert.Equal("\"" + Exe + "\" /m", RunValue());
                 using (Process program = StartProgram("/u"))
                     Assert.True(program.WaitForExit(30000));
                 Assert.Null(RunValue());

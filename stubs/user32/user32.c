@@ -31,18 +31,21 @@ static Display *open_display(void)
 	return display;
 }
 
-static int has_wm_state(Window w)
+/* The WM_STATE a window manager set on w (NormalState, IconicState ...), or -1 where it set none. */
+static long wm_state_of(Window w)
 {
-	Atom type = None;
+	Atom type = None, wm_state = XInternAtom(display, "WM_STATE", False);
 	int format;
-	unsigned long count, after;
+	unsigned long count = 0, after;
 	unsigned char *data = NULL;
+	long state = -1;
 
-	XGetWindowProperty(display, w, XInternAtom(display, "WM_STATE", False), 0, 0, False, AnyPropertyType,
-		&type, &format, &count, &after, &data);
+	XGetWindowProperty(display, w, wm_state, 0, 2, False, wm_state, &type, &format, &count, &after, &data);
+	if (type != None)
+		state = (data != NULL && count > 0) ? ((long *)data)[0] : WithdrawnState;
 	if (data != NULL)
 		XFree(data);
-	return type != None;
+	return state;
 }
 
 /* The ancestor of w that is a child of the root: a window manager's frame, or w's own top level. */
@@ -69,7 +72,7 @@ static Window top_level(Window w)
 	unsigned int count;
 
 	for (; frame != None && w != frame; w = parent) {
-		if (has_wm_state(w))
+		if (wm_state_of(w) >= 0)
 			return w;
 		if (!XQueryTree(display, w, &root, &parent, &children, &count))
 			return None;
@@ -85,7 +88,7 @@ static Window client_of(Window w)
 	Window root, parent, *children, found = None;
 	unsigned int count, i;
 
-	if (has_wm_state(w))
+	if (wm_state_of(w) >= 0)
 		return w;
 	if (!XQueryTree(display, w, &root, &parent, &children, &count))
 		return None;
@@ -252,20 +255,10 @@ void *FindWindow(const char *lpClassName, const char *lpWindowName)
 int IsIconic(void *hWnd)
 {
 	Window w;
-	Atom type, wm_state;
-	int format, iconic = 0;
-	unsigned long count, after;
-	unsigned char *data = NULL;
 
 	if (open_display() == NULL || (w = top_level((Window)hWnd)) == None)
 		return 0;
-	wm_state = XInternAtom(display, "WM_STATE", False);
-	if (XGetWindowProperty(display, w, wm_state, 0, 2, False, wm_state, &type, &format, &count, &after,
-			&data) == Success && data != NULL && count > 0)
-		iconic = (((long *)data)[0] == IconicState);
-	if (data != NULL)
-		XFree(data);
-	return iconic;
+	return wm_state_of(w) == IconicState;
 }
 
 /* Only SW_RESTORE is declared: the window is mapped and raised. */
