@@ -220,7 +220,7 @@ namespace SpecialFolderNavigator.Tests
         }
 
         [Fact]
-        public void ClosingMinimizesAndTrayExitEndsTheProgram()
+        public void ClosingMinimizesAndExitEndsTheProgram()
         {
             WithShownWindow(form =>
             {
@@ -236,6 +236,8 @@ namespace SpecialFolderNavigator.Tests
 
                 Click(form, "ToolStripMenuExit");
             }, bodyEndsLoop: true);
+            // ファイル > 終了 ends the program from the shown window too.
+            WithShownWindow(form => Click(form, "FileCloseMenuItem"), bodyEndsLoop: true);
         }
 
         [Fact]

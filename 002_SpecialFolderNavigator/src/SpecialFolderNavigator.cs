@@ -70,11 +70,10 @@ namespace SpecialFolderNavigator
         /// <param name="e">EventArgs</param>
         private void FileCloseMenuItem_Click(object sender, EventArgs e)
         {
-            // Puts the window into the minimized state first so that FormClosing, raised by
-            // Application.Exit, sees the form as hidden and does not cancel the exit.
+            // Hides the window to the tray at once while the program ends.
             SetFormState(false);
-            // Closes all forms and ends the message loop; the close request still goes through
-            // SpecialFolderNavigator_FormClosing.
+            // Closes all forms and ends the message loop; SpecialFolderNavigator_FormClosing lets a
+            // close that Application.Exit asks for through.
             Application.Exit();
         }
 
@@ -1075,9 +1074,8 @@ namespace SpecialFolderNavigator
         /// <param name="e">非使用</param>
         private void ToolStripMenuExit_Click(object sender, EventArgs e)
         {
-            // Puts the window into the minimized state first, as FileCloseMenuItem_Click does, so
-            // that FormClosing, raised by Application.Exit, does not cancel the exit.
-            SetFormState(false);
+            // FormClosing still runs, and lets a close that Application.Exit asks for through, so
+            // this exit takes effect whether the window is shown or minimized.
             Application.Exit();
         }
 
@@ -1119,9 +1117,9 @@ namespace SpecialFolderNavigator
         /// <param name="e">非使用</param>
         private void SpecialFolderNavigator_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing a visible window only minimizes it; the close goes through only when the
-            // form is already minimized, which is the state the exit paths set first.
-            if (IsFormShow())
+            // Closing a visible window only minimizes it; the close goes through when the form is
+            // already minimized, or when Application.Exit (the exit menus) asks for it.
+            if (IsFormShow() && e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 // メインフォームを最小化する
                 SetFormState(false);
