@@ -45,6 +45,12 @@ namespace SpecialFolderNavigator.Tests
             // A quoted word runs to its closing quote, blanks included.
             Assert.Equal(6, VelviNex.Functions.String.GetWordLength(" \"a b\" c", 0, '\\'));
             Assert.Equal(1, VelviNex.Functions.String.GetWordLength("a b", 0, '\\'));
+            // Trailing blanks make up the last length; an unclosed quote runs to the end.
+            Assert.Equal(1, VelviNex.Functions.String.GetWordLength("a ", 1, '\\'));
+            Assert.Equal(3, VelviNex.Functions.String.GetWordLength("\"ab", 0, '\\'));
+            Assert.Equal("", VelviNex.Functions.String.Trim(" "));
+            Assert.Equal("", VelviNex.Functions.String.TrimQuote(""));
+            Assert.Equal("\"", VelviNex.Functions.String.TrimQuote("\""));
             Assert.True(VelviNex.Functions.String.IsNormalNumber("１２3", true));
             Assert.False(VelviNex.Functions.String.IsNormalNumber("１２3", false));
             Assert.False(VelviNex.Functions.String.IsNormalNumber("12a", true));

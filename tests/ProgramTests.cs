@@ -211,6 +211,16 @@ namespace SpecialFolderNavigator.Tests
                     Assert.Equal(Environment.MachineName, Ui.Get<TextBox>(dialog, "textEnvironmentMachineName").Text);
                     Ui.Call(dialog, "ExportInformation", file);
                 }
+                // A process whose main module cannot be read (here: one that has exited) shows the
+                // unavailable text.
+                using (Process exited = Process.Start(new ProcessStartInfo("true") { UseShellExecute = false }))
+                using (ApplicationDetailForm dialog = new ApplicationDetailForm())
+                {
+                    exited.WaitForExit();
+                    dialog.MainProcess = exited;
+                    dialog.Show();
+                    Assert.Equal(VelviNex.Properties.Resources.TEXT_CANNOT_GET_INFORMATION, Ui.Get<TextBox>(dialog, "textModuleName").Text);
+                }
             });
             XmlDocument doc = new XmlDocument();
             doc.Load(file);

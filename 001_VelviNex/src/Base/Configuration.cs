@@ -75,9 +75,16 @@ namespace VelviNex.Base
 				RegistryKey key = Registry.ClassesRoot.OpenSubKey(@"htmlfile\shell\open\command");
 				if(key != null)
 				{
-					// Only the first element of the split command line is kept, taken as the
-					// browser program.
-					result = Conversion.ToStringArray((string)key.GetValue(string.Empty))[0];
+					try
+					{
+						// Only the first element of the split command line is kept, taken as the
+						// browser program.
+						result = Conversion.ToStringArray((string)key.GetValue(string.Empty))[0];
+					}
+					finally
+					{
+						key.Close();
+					}
 				}
 				else
 				{

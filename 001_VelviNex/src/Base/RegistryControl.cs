@@ -93,9 +93,9 @@ namespace VelviNex.Base
 					// キーを作成する
 					try
 					{
-						// The key returned by CreateSubKey is discarded and the subkey reopened,
-						// so the caller gets a read-only handle.
-						registry_key_current_user.CreateSubKey(REGISTRY_KEY);
+						// The key returned by CreateSubKey is closed and the subkey reopened, so
+						// the caller gets a read-only handle.
+						registry_key_current_user.CreateSubKey(REGISTRY_KEY).Close();
 					}
 					catch(System.Exception ex)
 					{

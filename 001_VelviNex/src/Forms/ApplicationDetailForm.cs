@@ -1187,16 +1187,32 @@ namespace VelviNex.Forms
 
 		public bool HasMainForm()
 		{
-			// MainWindowHandle is IntPtr.Zero when the process has no main window, so every
-			// main-window field falls back to the unavailable text in that case.
-			return (HasMainProcess() && m_MainProcess.MainWindowHandle != IntPtr.Zero);
+			// MainWindowHandle is IntPtr.Zero when the process has no main window, and throws
+			// when the process has exited, so every main-window field falls back to the
+			// unavailable text in those cases.
+			try
+			{
+				return (HasMainProcess() && m_MainProcess.MainWindowHandle != IntPtr.Zero);
+			}
+			catch (Exception)
+			{
+				return false;
+			}
 		}
 
 		public bool HasMainModule()
 		{
 			// MainModule is read again on each call here and again in every module method, instead
-			// of being cached.
-			return (HasMainProcess() && m_MainProcess.MainModule != null);
+			// of being cached. It throws for a process that has exited or cannot be read (a
+			// protected one, or one of other bitness), which shows the unavailable text too.
+			try
+			{
+				return (HasMainProcess() && m_MainProcess.MainModule != null);
+			}
+			catch (Exception)
+			{
+				return false;
+			}
 		}
 
 		#region "Methods-InformationActiveState"

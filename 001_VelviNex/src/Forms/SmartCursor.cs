@@ -48,6 +48,9 @@ namespace VelviNex.Forms
 		{
 			m_Current						= target_icon;
 			m_ReleaseIconHandleAutomatically	= auto_release;
+			// The handle is cached as the Current setter does, so Release can destroy it.
+			if(target_icon != (Cursor)null)
+				m_CurrentHandle				= target_icon.Handle;
 	
 			// Hooks the base class dispose callback so Dispose and the finalizer both release the
 			// cursor.
@@ -110,8 +113,7 @@ namespace VelviNex.Forms
 					/* SmartCursorオブジェクトが作成したCursorオブジェクトを解放する */
 					if(ReleaseIconHandleAutomatically && m_CurrentHandle != IntPtr.Zero)
 					{
-						// The handle is only known when Current was set; a cursor given to a
-						// constructor has no cached handle, so only its Cursor object is disposed.
+						// The handle cached when the cursor was given is destroyed once, then cleared.
 						WinAPI.DestroyIcon(m_CurrentHandle);
 						m_CurrentHandle = IntPtr.Zero;
 					}

@@ -300,6 +300,7 @@ namespace VelviNex.Forms
             details_window.MainProcess = m_MainProcess;
 
             details_window.ShowDialog();
+            details_window.Dispose();
         }
         
         /// <summary>
@@ -365,6 +366,7 @@ namespace VelviNex.Forms
                 details_window.MainProcess = m_MainProcess;
 
                 details_window.ShowDialog();
+                details_window.Dispose();
             }
             catch (Exception error)
             {

@@ -29,25 +29,25 @@ namespace VelviNex.Functions
             }
 
             int end_word = tab_index;
-            // If start_index is at or past the end, value[end_word] is read one past the last
-            // character and throws.
+            // Only blanks remain from start_index: they make up the whole length.
+            if (end_word == value.Length)
+                return end_word - start_index;
+
             if (IsQuote(value[end_word]))
             {
                 tab_index = end_word + 1;
                 for (; tab_index < value.Length; ++tab_index)
                 {
-                    // A quote preceded by nothing special still closes the word. The check only
-                    // refuses a closing quote that is itself the escape character; a '\0' escape
-                    // disables that check.
-                    if ((escape == '\0' || !Is(value[tab_index], escape)) &&
+                    // A quote closes the word unless the escape character stands just before it;
+                    // a '\0' escape disables that check.
+                    if ((escape == '\0' || !Is(value[tab_index - 1], escape)) &&
                         Is(value[tab_index], value[end_word]))
                         break;
                 }
 
-                // When no closing quote is found, end_word becomes value.Length, so the length
-                // runs one past the end. For example, "ab with start 0 gives 4 for a 3-character
-                // string.
-                end_word = tab_index;
+                // When no closing quote is found, the word runs to the last character. For
+                // example, "ab with start 0 gives 3.
+                end_word = Math.Min(tab_index, value.Length - 1);
             }
             else
             {
@@ -114,10 +114,9 @@ namespace VelviNex.Functions
                     break;
             }
 
-            // end is exclusive. For all-blank input, start reaches Length and end reaches 0, which
-            // the Substring below must handle.
+            // end is exclusive and stops at start, so all-blank input gives an empty string.
             int end = value.Length;
-            for (; end > 0; --end)
+            for (; end > start; --end)
             {
                 if (!IsWhiteSpace(value[end - 1]))
                     break;
@@ -150,11 +149,11 @@ namespace VelviNex.Functions
             string trim_value = Trim(value);
             int last_point = (trim_value.Length - 1);
 
-            // An empty or all-blank input leaves trim_value empty, and indexing [0] throws.
-            if (IsQuote(trim_value[0]))
+            // An empty or all-blank input leaves trim_value empty, which is returned as it is.
+            if (last_point >= 0 && IsQuote(trim_value[0]))
             {
-                // A lone quote character has last_point 0, so Substring(1, -1) throws.
-                if (trim_value[0] == trim_value[last_point])
+                // A lone quote character has last_point 0 and is returned as it is.
+                if (last_point > 0 && trim_value[0] == trim_value[last_point])
                 {
                     result = trim_value.Substring(1, last_point - 1);
                 }
