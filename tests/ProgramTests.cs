@@ -234,6 +234,11 @@ namespace SpecialFolderNavigator.Tests
         {
             WithShownWindow(form =>
             {
+                // Only the user's close is turned into a minimize; the end of the session is not.
+                FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+                Ui.Call(form, "OnFormClosing", shutdown);
+                Assert.False(shutdown.Cancel);
+
                 Click(form, "FileMinimizeMenuItem");
                 Assert.True(Ui.PumpUntil(() => form.WindowState == FormWindowState.Minimized));
                 Assert.False(form.ShowInTaskbar);
@@ -292,15 +297,15 @@ namespace SpecialFolderNavigator.Tests
         [Fact]
         public void OnlyAnUnknownSwitchIsWarnedAbout()
         {
-            foreach (string switches in new[] { "", "/x" })
+            foreach (string switches in new[] { "", "\"\"", "/x" })
             {
                 using (Process program = StartProgram(switches))
                 {
                     try
                     {
-                        string title = switches == "" ? Resources.APPLICATION_NAME : Resources.TITLE_ERROR_INVALID_ARGUMENTS;
+                        string title = switches != "/x" ? Resources.APPLICATION_NAME : Resources.TITLE_ERROR_INVALID_ARGUMENTS;
                         Assert.True(Ui.PumpUntil(() => VelviNex.WinAPI.FindWindow(null, title) != IntPtr.Zero, 30000), switches);
-                        if (switches == "")
+                        if (switches != "/x")
                             Assert.Equal(IntPtr.Zero, VelviNex.WinAPI.FindWindow(null, Resources.TITLE_ERROR_INVALID_ARGUMENTS));
                     }
                     finally

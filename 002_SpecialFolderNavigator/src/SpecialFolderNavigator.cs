@@ -434,7 +434,7 @@ namespace SpecialFolderNavigator
                 }
 
                 // / で始まるコマンドが指定されていてそれが最小化状態・常駐化設定・常駐化解除・ヘルプではない場合
-                if (command.Substring(0, 1) == "/")
+                if (command.StartsWith("/"))
                 {
                     // Unknown switches are only warned about; startup continues and the window is
                     // shown unless another switch hides it. Arguments without a leading "/" are
@@ -742,10 +742,13 @@ namespace SpecialFolderNavigator
             f.DisplayIcon = Resources.ICON_APPLICATION;
 
             // 詳細情報表示を有効にする
-            f.EnableDetails(System.Diagnostics.Process.GetCurrentProcess());
+            System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess();
+            f.EnableDetails(process);
 
             // MODAL フォームとして表示する
             f.ShowDialog();
+            f.Dispose();
+            process.Dispose();
         }
 
         #region ToolStripStatusInformation
@@ -1108,6 +1111,7 @@ namespace SpecialFolderNavigator
                     ClearStartup();
                 }
             }
+            f.Dispose();
         }
 
         /// <summary>
@@ -1118,8 +1122,9 @@ namespace SpecialFolderNavigator
         private void SpecialFolderNavigator_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing a visible window only minimizes it; the close goes through when the form is
-            // already minimized, or when Application.Exit (the exit menus) asks for it.
-            if (IsFormShow() && e.CloseReason != CloseReason.ApplicationExitCall)
+            // already minimized, or when anything but the user asks for it: Application.Exit (the
+            // exit menus), the end of the Windows session or the task manager.
+            if (IsFormShow() && e.CloseReason == CloseReason.UserClosing)
             {
                 // メインフォームを最小化する
                 SetFormState(false);
