@@ -127,10 +127,9 @@ namespace SpecialFolderNavigator
             {
                 // The root key is a predefined handle and is deliberately not closed; only the
                 // opened subkey is closed in the finally block.
-                RegistryKey regkey = Registry.CurrentUser;
                 // Opened writable. If the Run key does not exist, OpenSubKey returns null and
                 // SetValue throws, which ends up in the outer catch and is shown to the user.
-                RegistryKey key = regkey.OpenSubKey(STARTUP_PATH, true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(STARTUP_PATH, true);
                 // The finally block releases the subkey even when SetValue throws; the outer catch
                 // then reports the error.
                 try
@@ -165,10 +164,9 @@ namespace SpecialFolderNavigator
             // Mirrors SetStartup: removes only this application's value from the per-user Run key.
             try
             {
-                RegistryKey regkey = Registry.CurrentUser;
                 // Needs write access to delete a value. A missing Run key gives null and a failure
                 // in the call below, which the catch reports.
-                RegistryKey key = regkey.OpenSubKey(STARTUP_PATH, true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(STARTUP_PATH, true);
                 try
                 {
                     // The false argument makes deletion of an absent value a silent no-op, so
@@ -201,9 +199,8 @@ namespace SpecialFolderNavigator
 
             try
             {
-                RegistryKey regkey = Registry.CurrentUser;
                 // Opened read-only; reading the value needs no write access.
-                RegistryKey key = regkey.OpenSubKey(STARTUP_PATH);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(STARTUP_PATH);
                 try
                 {
                     // Only checks that the value exists; a value pointing at another path or
@@ -444,7 +441,7 @@ namespace SpecialFolderNavigator
             }
 
             // 指定された条件に基づき、Form を最小化して表示する
-            SetFormState((Boolean)showWindow);
+            SetFormState(showWindow);
         }
 
         /// <summary>
@@ -1090,11 +1087,9 @@ namespace SpecialFolderNavigator
         private void ToolStartupMenuItem_Click(object sender, EventArgs e)
         {
             // 常駐化しているかを判断する
-            Boolean IsStartUpOption = IsStartup();
-
             // Pre-filled with the current registry state so the dialog opens on the existing
             // setting.
-            StartupForm f = new StartupForm(IsStartUpOption);
+            StartupForm f = new StartupForm(IsStartup());
             // Cancel or closing the dialog leaves the registry untouched.
             if (f.ShowDialog() == DialogResult.OK)
             {

@@ -61,8 +61,8 @@ namespace VelviNex.Forms
 		private System.Windows.Forms.TextBox textPropertyDefaultBrowser;
 		private System.Windows.Forms.TextBox textSystemDefaultBrowser;
 		private System.Windows.Forms.Button buttonExport;
-		string m_ApplicationName = null as string;
-		System.Diagnostics.Process m_MainProcess = null as System.Diagnostics.Process;
+		string m_ApplicationName = null;
+		System.Diagnostics.Process m_MainProcess = null;
 
 		/// <summary>
 		/// Disposing components also disposes timerRefresh, because the timer was created with that
@@ -1160,7 +1160,7 @@ namespace VelviNex.Forms
 			}
 			set
 			{
-				this.m_MainProcess = (System.Diagnostics.Process)value;
+				this.m_MainProcess = value;
 			}
 		}
 
@@ -1172,7 +1172,7 @@ namespace VelviNex.Forms
 			}
 			set
 			{
-				this.m_ApplicationName = (string)value;
+				this.m_ApplicationName = value;
 			}
 		}
 
@@ -1293,7 +1293,7 @@ namespace VelviNex.Forms
 			{
 				// A zero return means either failure or an empty class name. Both cases show the
 				// "cannot get information" text, disabled.
-				if (WinAPI.GetClassName(m_MainProcess.MainWindowHandle, buffer, (int)MAX_BUFFER) > 0)
+				if (WinAPI.GetClassName(m_MainProcess.MainWindowHandle, buffer, MAX_BUFFER) > 0)
 				{
 					try
 					{
@@ -1322,7 +1322,7 @@ namespace VelviNex.Forms
 			{
 				// A window with an empty title also returns zero, so it is shown as unavailable
 				// rather than as an empty string.
-				if (WinAPI.GetWindowText(m_MainProcess.MainWindowHandle, buffer, (int)MAX_BUFFER) > 0)
+				if (WinAPI.GetWindowText(m_MainProcess.MainWindowHandle, buffer, MAX_BUFFER) > 0)
 				{
 					try
 					{

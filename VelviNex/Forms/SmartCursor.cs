@@ -49,7 +49,7 @@ namespace VelviNex.Forms
 			m_Current						= target_icon;
 			m_ReleaseIconHandleAutomatically	= auto_release;
 			// The handle is cached as the Current setter does, so Release can destroy it.
-			if(target_icon != (Cursor)null)
+			if(target_icon != null)
 				m_CurrentHandle				= target_icon.Handle;
 	
 			// Hooks the base class dispose callback so Dispose and the finalizer both release the
@@ -108,7 +108,7 @@ namespace VelviNex.Forms
 			try
 			{
 				/* SmartCursorオブジェクトが保持しているCursorオブジェクトを解放する */	
-				if(m_Current != (Cursor)null)
+				if(m_Current != null)
 				{
 					/* SmartCursorオブジェクトが作成したCursorオブジェクトを解放する */
 					if(ReleaseIconHandleAutomatically && m_CurrentHandle != IntPtr.Zero)

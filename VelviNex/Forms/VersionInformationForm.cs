@@ -114,7 +114,7 @@ namespace VelviNex.Forms
             labelCopyright.Text = Copyright;
             linkReferenceURL.Text = ReferenceLabel;
             // DisplayIcon must be non-null here, or ToBitmap throws.
-            pictureApplication.Image = (System.Drawing.Image)DisplayIcon.ToBitmap();
+            pictureApplication.Image = DisplayIcon.ToBitmap();
         }
 
         /// <summary>
