@@ -71,7 +71,7 @@ namespace VelviNex.Base
 			// The root key from GetRegistryKey is never closed here; only the opened subkey is
 			// handed back to the caller.
 			RegistryKey registry_key;
-			RegistryKey registry_key_current_user = GetRegistryKey(scope);
+			RegistryKey registry_key_root = GetRegistryKey(scope);
 
 			// Read-only still creates the key when it is absent, so even a read can need write
 			// access to the hive.
@@ -80,7 +80,7 @@ namespace VelviNex.Base
 				// ディレクトリのキーを開く
 				try
 				{
-					registry_key = registry_key_current_user.OpenSubKey(REGISTRY_KEY);
+					registry_key = registry_key_root.OpenSubKey(REGISTRY_KEY);
 				}
 				catch(System.Exception ex)
 				{
@@ -95,7 +95,7 @@ namespace VelviNex.Base
 					{
 						// The key returned by CreateSubKey is closed and the subkey reopened, so
 						// the caller gets a read-only handle.
-						registry_key_current_user.CreateSubKey(REGISTRY_KEY).Close();
+						registry_key_root.CreateSubKey(REGISTRY_KEY).Close();
 					}
 					catch(System.Exception ex)
 					{
@@ -104,7 +104,7 @@ namespace VelviNex.Base
 
 					try
 					{
-						registry_key = registry_key_current_user.OpenSubKey(REGISTRY_KEY);
+						registry_key = registry_key_root.OpenSubKey(REGISTRY_KEY);
 					}
 					catch(System.Exception ex)
 					{
@@ -117,7 +117,7 @@ namespace VelviNex.Base
 				try
 				{
 					// CreateSubKey opens the key writable, creating it if absent.
-					registry_key = registry_key_current_user.CreateSubKey(REGISTRY_KEY);
+					registry_key = registry_key_root.CreateSubKey(REGISTRY_KEY);
 				}
 				catch(System.Exception ex)
 				{

@@ -42,15 +42,15 @@ namespace VelviNex.Forms
 		/// <summary>
 		/// クラスの初期化処理
 		/// </summary>
-		/// <param name="target_icon">SmartCursorの初期値</param>
+		/// <param name="target">SmartCursorの初期値</param>
 		/// <param name="auto_release">SmartCursorのCursorオブジェクト、ハンドルを自動解放するかどうかを指定します。</param>
-		private void ClassInitialize(Cursor target_icon, bool auto_release)
+		private void ClassInitialize(Cursor target, bool auto_release)
 		{
-			m_Current						= target_icon;
+			m_Current						= target;
 			m_ReleaseIconHandleAutomatically	= auto_release;
 			// The handle is cached as the Current setter does, so Release can destroy it.
-			if(target_icon != null)
-				m_CurrentHandle				= target_icon.Handle;
+			if(target != null)
+				m_CurrentHandle				= target.Handle;
 	
 			// Hooks the base class dispose callback so Dispose and the finalizer both release the
 			// cursor.

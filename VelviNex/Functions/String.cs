@@ -20,47 +20,47 @@ namespace VelviNex.Functions
         {
             // Skip leading blanks first. The returned length counts from start_index, so any
             // skipped blanks are part of the word's length.
-            int tab_index = start_index;
+            int index = start_index;
 
-            for (; tab_index < value.Length; ++tab_index)
+            for (; index < value.Length; ++index)
             {
-                if (!IsWhiteSpace(value[tab_index]))
+                if (!IsWhiteSpace(value[index]))
                     break;
             }
 
-            int end_word = tab_index;
+            int end_word = index;
             // Only blanks remain from start_index: they make up the whole length.
             if (end_word == value.Length)
                 return end_word - start_index;
 
             if (IsQuote(value[end_word]))
             {
-                tab_index = end_word + 1;
-                for (; tab_index < value.Length; ++tab_index)
+                index = end_word + 1;
+                for (; index < value.Length; ++index)
                 {
                     // A quote closes the word unless the escape character stands just before it;
                     // a '\0' escape disables that check.
-                    if ((escape == '\0' || !Is(value[tab_index - 1], escape)) &&
-                        Is(value[tab_index], value[end_word]))
+                    if ((escape == '\0' || !Is(value[index - 1], escape)) &&
+                        Is(value[index], value[end_word]))
                         break;
                 }
 
                 // When no closing quote is found, the word runs to the last character. For
                 // example, "ab with start 0 gives 3.
-                end_word = Math.Min(tab_index, value.Length - 1);
+                end_word = Math.Min(index, value.Length - 1);
             }
             else
             {
-                tab_index = end_word + 1;
-                for (; tab_index < value.Length; ++tab_index)
+                index = end_word + 1;
+                for (; index < value.Length; ++index)
                 {
-                    if (IsWhiteSpace(value[tab_index]))
+                    if (IsWhiteSpace(value[index]))
                         break;
                 }
 
                 // Stop before the blank. For example, "ab cd" from 0 gives end_word 1 and length
                 // 2.
-                end_word = tab_index - 1;
+                end_word = index - 1;
             }
 
             return end_word - start_index + 1;
